@@ -1,0 +1,6 @@
+// Stands in for the shared kernel's NotificationType: no file here names a member, so it has none.
+namespace ObroVo_SharedKernal.Enum;
+
+public enum NotificationType
+{
+}
