@@ -19,9 +19,9 @@ public class UserModel : IdentityUser<Guid>
     public string? LastName { get; set; }
     public string? MiddleName { get; set; }
     /// <summary>
-    /// Not stored; a null part leaves extra spaces, e.g. "Ann  Lee".
+    /// Not stored; the parts that are there, joined by single spaces, e.g. "Ann Lee".
     /// </summary>
-    public string FullName { get { return FirstName + " " + MiddleName + " " + LastName; } }
+    public string FullName { get { return string.Join(" ", new[] { FirstName, MiddleName, LastName }.Where(p => !string.IsNullOrEmpty(p))); } }
     public AccountStatus AccountStatus { get; set; }
     /// <summary>
     /// Declared directly because UserModel does not derive from BaseModel; defaults to true.

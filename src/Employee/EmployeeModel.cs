@@ -19,9 +19,9 @@ public class EmployeeModel : BaseModel
     public string? MiddleName { get; set; }
     public string LastName { get; set; }
     /// <summary>
-    /// Computed and not stored; a null MiddleName leaves two spaces, e.g. "Ann  Lee".
+    /// Computed and not stored; the parts that are there, joined by single spaces, e.g. "Ann Lee".
     /// </summary>
-    public string FullName { get { return FirstName + " " + MiddleName + " " + LastName; } }
+    public string FullName { get { return string.Join(" ", new[] { FirstName, MiddleName, LastName }.Where(p => !string.IsNullOrEmpty(p))); } }
     public string? PhoneNumber { get; set; }
     public string Email { get; set; }
     public string Code { get; set; }
