@@ -119,11 +119,11 @@ public class PlanTests
         using var read = Db.Seed("plans", db => db.Add(new PlanModel
         {
             Name = "Gold", Code = "PL", Users = [new() { User = new() { Code = "U1" } }, new() { User = new() { Code = "U2" } }],
-            PlanProducts = db.Add(Make.Category("TEA", "COF")).Entity.Products.Select(p => new PlanProductModel { Product = p, Price = p.Code.Length / 2.0 }).ToList(),
+            PlanProducts = db.Add(Make.Category("TEA", "COF")).Entity.Products.Select(p => new PlanProductModel { Product = p, Price = p.Code == "TEA" ? 1.5 : 3 }).ToList(),
         }));
         var plan = read.Plan.Include(p => p.Users).ThenInclude(u => u.User).Include(p => p.PlanProducts).ThenInclude(p => p.Product).Single();
         Assert.Equal(["U1", "U2"], plan.Users.Select(u => u.User.Code).Order());
-        Assert.Equal(["COF 1.5", "TEA 1.5"], plan.PlanProducts.Select(p => $"{p.Product.Code} {p.Price}").Order());
+        Assert.Equal(["COF 3", "TEA 1.5"], plan.PlanProducts.Select(p => $"{p.Product.Code} {p.Price}").Order());
     }
 }
 
