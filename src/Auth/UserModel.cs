@@ -50,7 +50,7 @@ public class UserModel : IdentityUser<Guid>
     /// <summary>
     /// Null when no session is recorded.
     /// </summary>
-    public Nullable<Guid> SessionId { get; set; } = null;
+    public Guid? SessionId { get; set; }
     public string? FcmToken { get; set; }
     public string? Language { get; set; }
     public ICollection<BankTransactionModel> BankTransactions { get; set; }
